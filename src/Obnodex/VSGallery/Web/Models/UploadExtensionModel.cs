@@ -1,0 +1,23 @@
+using System.ComponentModel.DataAnnotations;
+using System.Web;
+
+namespace Obnodex.VSGallery.Web.Models
+{
+    public class UploadExtensionModel
+    {
+        [Required]
+        [VsixRequired(ErrorMessage = "You must select a valid Vsix file")]
+        public HttpPostedFileBase File { get; set; }
+
+        /// <summary>
+        /// Call only after validation passes; a null File throws, and ContentLength sets the buffer
+        /// size.
+        /// </summary>
+        public byte[] ReadFileContent()
+        {
+            var fileData = new byte[File.ContentLength];
+            File.InputStream.Read(fileData, 0,fileData.Length);
+            return fileData;
+        }
+    }
+}

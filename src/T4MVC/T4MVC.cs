@@ -65,4 +65,20 @@ namespace T4MVC
     }
 }
 
+[GeneratedCodeAttribute("T4MVC", "2.0")]
+[DebuggerNonUserCodeAttribute]
+public class T4MVC_System_Web_Mvc_ActionResult : System.Web.Mvc.ActionResult, System.Web.Mvc.IT4MVCActionResult
+{
+    public T4MVC_System_Web_Mvc_ActionResult(string area, string controller, string action)
+    {
+        RouteValueDictionary = new System.Web.Routing.RouteValueDictionary { { "controller", controller }, { "action", action } };
+        if (area.Length > 0)
+            RouteValueDictionary["area"] = area;
+    }
+
+    public override void ExecuteResult(System.Web.Mvc.ControllerContext context) { }
+
+    public System.Web.Routing.RouteValueDictionary RouteValueDictionary { get; set; }
+}
+
 #pragma warning restore 1591

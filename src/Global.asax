@@ -1,0 +1,1 @@
+<%@ Application Inherits="Obnodex.VSGallery.Web.MvcApplication" Language="C#" %>

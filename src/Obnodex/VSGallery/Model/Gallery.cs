@@ -62,10 +62,11 @@ namespace Obnodex.VSGallery.Model
             {
                 var metadata = XDocument.Load(manifest).Root.Element(Vsx + "Metadata");
                 var identity = metadata.Element(Vsx + "Identity");
-                var ratings = RatingsPath((string)identity.Attribute("Id"));
+                var id = (string)identity.Attribute("Id");
+                var ratings = RatingsPath(id);
                 return new Release
                 {
-                    VsixId = (string)identity.Attribute("Id"),
+                    VsixId = id,
                     Version = (string)identity.Attribute("Version"),
                     Author = (string)identity.Attribute("Publisher"),
                     Name = (string)metadata.Element(Vsx + "DisplayName"),

@@ -16,7 +16,9 @@ namespace Obnodex.VSGallery.Web.Models
         public byte[] ReadFileContent()
         {
             var fileData = new byte[File.ContentLength];
-            File.InputStream.Read(fileData, 0,fileData.Length);
+            int read = 0, count;
+            while (read < fileData.Length && (count = File.InputStream.Read(fileData, read, fileData.Length - read)) > 0)
+                read += count;
             return fileData;
         }
     }

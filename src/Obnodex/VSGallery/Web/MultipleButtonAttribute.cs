@@ -12,24 +12,24 @@ namespace Obnodex.VSGallery.Web
 
         public override bool IsValidName(ControllerContext controllerContext, string actionName, MethodInfo methodInfo)
         {
-            var returnName = false;
+            var isValidName = false;
 
             // Matches a posted value keyed "Name:Argument"; e.g. Name "action" and Argument "Save"
             // need a submitted "action:Save" field.
-            var request = String.Format("{0}:{1}", Name, Argument);
+            var key = String.Format("{0}:{1}", Name, Argument);
 
             // A match also stores Argument as route value Name, which an action parameter of that
             // name can bind.
-            var value = controllerContext.Controller.ValueProvider.GetValue(request);
+            var value = controllerContext.Controller.ValueProvider.GetValue(key);
             // input parameter exists to match criteria
             if (value != null)
             {
                 // add route-value
                 controllerContext.Controller.ControllerContext.RouteData.Values[Name] = Argument;
-                returnName = true;
+                isValidName = true;
             }
 
-            return returnName;
+            return isValidName;
         }
 
     }

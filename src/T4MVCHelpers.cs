@@ -12,8 +12,7 @@ static class T4MVCHelpers
     {
         // The T4MVC path parameter is always a virtual path, as opposed to a relative path,
         // including those cases when a relative path is assigned in the view.
-        string absoluteUrl = System.Web.VirtualPathUtility.ToAbsolute(virtualPath);
-        return absoluteUrl;
+        return System.Web.VirtualPathUtility.ToAbsolute(virtualPath);
     }
 
     public static bool IsProduction()
@@ -21,7 +20,7 @@ static class T4MVCHelpers
         return System.Web.HttpContext.Current != null && !System.Web.HttpContext.Current.IsDebuggingEnabled;
     }
 
-    // Change these delegate implementations if you need to override the default T4MVC helperss
+    // Change these delegate implementations if you need to override the default T4MVC helpers
     public static Func<string, string> ProcessVirtualPath = ProcessVirtualPathDefault;
     public static Func<string, string> TimestampString = System.Web.Mvc.T4Extensions.TimestampString;
 
